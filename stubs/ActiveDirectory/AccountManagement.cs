@@ -134,22 +134,17 @@ namespace System.DirectoryServices.AccountManagement
 
         public string DistinguishedName => Get("distinguishedName");
 
-        public string Name { get => Get("name"); set => Set("name", value); }
+        public string Name { get => Get("name"); set => ExtensionSet("name", value); }
 
-        public string DisplayName { get => Get("displayName"); set => Set("displayName", value); }
+        public string DisplayName => Get("displayName");
 
-        public string SamAccountName { get => Get("sAMAccountName"); set => Set("sAMAccountName", value); }
+        public string SamAccountName { get => Get("sAMAccountName"); set => ExtensionSet("sAMAccountName", value); }
 
-        public string UserPrincipalName { get => Get("userPrincipalName"); set => Set("userPrincipalName", value); }
+        public string UserPrincipalName => Get("userPrincipalName");
 
         protected string Get(string attribute)
         {
             return First(attributes, attribute);
-        }
-
-        protected void Set(string attribute, string value)
-        {
-            ExtensionSet(attribute, value);
         }
 
         protected object[] ExtensionGet(string attribute)
@@ -343,11 +338,10 @@ namespace System.DirectoryServices.AccountManagement
         {
         }
 
-        public bool? Enabled
-        {
-            get { return Get("enabled") == null ? (bool?)null : bool.Parse(Get("enabled")); }
-            set { Set("enabled", value?.ToString()); }
-        }
+        /// <summary>
+        /// Enabled unless the entry says enabled false.
+        /// </summary>
+        public bool? Enabled => !string.Equals(Get("enabled"), "false", StringComparison.OrdinalIgnoreCase);
 
         public bool PasswordNeverExpires => Flag("passwordNeverExpires");
 
