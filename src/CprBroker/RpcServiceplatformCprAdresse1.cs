@@ -87,8 +87,11 @@ namespace RENNORIX.Framework.CprBroker
                 //find the element having my address data
                 System.Xml.XmlNode rowAddress = doc.SelectSingleNode("/Gctp/System/Service/CprData/Rolle/Table/Row[@k=0]");
 
-                //Var result
+                //The row's Field elements, r to v; no row gives an empty result
                 Dictionary<string, string> dic = new Dictionary<string, string>();
+                if (rowAddress != null)
+                    foreach (System.Xml.XmlNode field in rowAddress.SelectNodes("Field"))
+                        dic[field.Attributes["r"].Value] = field.Attributes["v"].Value;
 
                 return dic;
             }
