@@ -30,10 +30,7 @@ namespace System.DirectoryServices.AccountManagement
     {
         public DirectoryRdnPrefixAttribute(string rdnPrefix)
         {
-            RdnPrefix = rdnPrefix;
         }
-
-        public string RdnPrefix { get; }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
@@ -47,27 +44,20 @@ namespace System.DirectoryServices.AccountManagement
         public string ObjectClass { get; }
     }
 
-    public class PrincipalContext : IDisposable
+    /// <summary>
+    /// Keeps the container it binds to; look-ups search the whole directory file.
+    /// </summary>
+    public class PrincipalContext
     {
         public PrincipalContext(ContextType contextType, string name, string container)
         {
-            ContextType = contextType;
-            Name = name;
             Container = container;
         }
 
-        public ContextType ContextType { get; }
-
-        public string Name { get; }
-
         public string Container { get; }
-
-        public void Dispose()
-        {
-        }
     }
 
-    public class PrincipalSearchResult<T> : IEnumerable<T>, IDisposable
+    public class PrincipalSearchResult<T> : IEnumerable<T>
     {
         private readonly List<T> items;
 
@@ -85,13 +75,9 @@ namespace System.DirectoryServices.AccountManagement
         {
             return items.GetEnumerator();
         }
-
-        public void Dispose()
-        {
-        }
     }
 
-    public class PrincipalSearcher : IDisposable
+    public class PrincipalSearcher
     {
         private readonly DirectorySearcher searcher = new DirectorySearcher();
 
@@ -115,13 +101,9 @@ namespace System.DirectoryServices.AccountManagement
                 .Where(e => Principal.IsOfClass(e, type) && name.IsMatch(Principal.First(e, "name") ?? ""))
                 .Select(e => Principal.Create(QueryFilter.Context, type, e)));
         }
-
-        public void Dispose()
-        {
-        }
     }
 
-    public abstract class Principal : IDisposable
+    public abstract class Principal
     {
         private Dictionary<string, List<string>> attributes = new Dictionary<string, List<string>>(StringComparer.OrdinalIgnoreCase);
 
@@ -264,10 +246,6 @@ namespace System.DirectoryServices.AccountManagement
         public override int GetHashCode()
         {
             return (DistinguishedName ?? "").ToLowerInvariant().GetHashCode();
-        }
-
-        public void Dispose()
-        {
         }
     }
 
