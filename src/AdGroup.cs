@@ -269,6 +269,9 @@ namespace RENNORIX.Framework
 				returnValue.Add((AdGroup)item);
 			}
 
+			result.Dispose();
+			search.Dispose();
+
 			return returnValue;
 		}
 	}

@@ -82,12 +82,18 @@ namespace RENNORIX.Framework
 		{
 			AdUser user = new AdUser(AdUtility.GetContext());
 			user.Name = "*";
-			PrincipalSearcher search = new PrincipalSearcher();
-			search.QueryFilter = user;
-			((DirectorySearcher)search.GetUnderlyingSearcher()).PageSize = int.MaxValue;
 			DateTime limit = DateTime.Now.AddDays(advancedUserFilterDays);
 
-			return search.FindAll().Cast<AdUser>().Where(item => Matches(item, userFilter, limit)).ToList();
+			using (PrincipalSearcher search = new PrincipalSearcher())
+			{
+				search.QueryFilter = user;
+				((DirectorySearcher)search.GetUnderlyingSearcher()).PageSize = int.MaxValue;
+
+				using (PrincipalSearchResult<Principal> result = search.FindAll())
+				{
+					return result.Cast<AdUser>().Where(item => Matches(item, userFilter, limit)).ToList();
+				}
+			}
 		}
 
 		private static bool Matches(AdUser user, UserQuery userFilter, DateTime limit)

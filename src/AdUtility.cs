@@ -34,13 +34,9 @@ namespace RENNORIX.Framework
         {
             try
             {
-                Random rnd = new Random();
-
-                string[] domains = GetDomainNames();
-
-                // With no domains, Next(0, 0) returns 0, so indexing throws and the catch returns
-                // an empty string instead.
-                return domains[rnd.Next(0, domains.Length)];
+                // The current user's domain, the same on every call; when it cannot be read the
+                // catch returns an empty string instead.
+                return System.DirectoryServices.ActiveDirectory.Domain.GetCurrentDomain().Name;
             }
             catch
             {
@@ -61,7 +57,7 @@ namespace RENNORIX.Framework
 
         public static PrincipalContext GetContext(string bindDistinguishedName)
         {
-            // The caller's path is used as given against a randomly chosen domain.
+            // The caller's path is used as given against the current user's domain.
             return new PrincipalContext(ContextType.Domain, GetDomainName(), bindDistinguishedName);
         }
     }

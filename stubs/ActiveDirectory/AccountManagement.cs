@@ -57,7 +57,7 @@ namespace System.DirectoryServices.AccountManagement
         public string Container { get; }
     }
 
-    public class PrincipalSearchResult<T> : IEnumerable<T>
+    public class PrincipalSearchResult<T> : IEnumerable<T>, IDisposable
     {
         private readonly List<T> items;
 
@@ -75,9 +75,14 @@ namespace System.DirectoryServices.AccountManagement
         {
             return items.GetEnumerator();
         }
+
+        /// <summary>The stand-in holds no connection, so there is nothing to release.</summary>
+        public void Dispose()
+        {
+        }
     }
 
-    public class PrincipalSearcher
+    public class PrincipalSearcher : IDisposable
     {
         private readonly DirectorySearcher searcher = new DirectorySearcher();
 
@@ -100,6 +105,10 @@ namespace System.DirectoryServices.AccountManagement
             return new PrincipalSearchResult<Principal>(DirectoryFile.Entries()
                 .Where(e => Principal.IsOfClass(e, type) && name.IsMatch(Principal.First(e, "name") ?? ""))
                 .Select(e => Principal.Create(QueryFilter.Context, type, e)));
+        }
+
+        public void Dispose()
+        {
         }
     }
 

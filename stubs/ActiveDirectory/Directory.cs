@@ -84,6 +84,12 @@ namespace System.DirectoryServices.ActiveDirectory
         }
 
         public string Name { get; }
+
+        /// <summary>The stand-in's current domain is the first one the directory file lists.</summary>
+        public static Domain GetCurrentDomain()
+        {
+            return new Domain(DirectoryFile.Load().Root.Elements("domain").First().Value);
+        }
     }
 
     public class DomainCollection : Collections.ReadOnlyCollectionBase

@@ -8,7 +8,7 @@ namespace RENNORIX.Framework.Tests
 {
     /// <summary>
     /// Runs on a copy of the stand-in's sample directory: alice is the current user, dora's
-    /// account expires in 10 days, and the groups nest Staff > Team > Leads > Staff.
+    /// account expires in 10 days, corp is the current domain, and the groups nest Staff > Team > Leads > Staff.
     /// </summary>
     public class ActiveDirectoryTests
     {
@@ -35,8 +35,7 @@ namespace RENNORIX.Framework.Tests
         public void DomainsAndContextsComeFromTheForest()
         {
             Assert.Equal(new[] { "corp.example.com", "branch.example.com" }, AdUtility.GetDomainNames());
-            Assert.Contains(AdUtility.GetDomainName(), AdUtility.GetDomainNames());
-            Assert.Contains(AdUtility.GetContext().Container, new[] { "DC=corp,DC=example,DC=com", "DC=branch,DC=example,DC=com" });
+            Assert.All(Enumerable.Range(0, 20), i => Assert.Equal("DC=corp,DC=example,DC=com", AdUtility.GetContext().Container));
             Assert.Equal("OU=Users,DC=corp,DC=example,DC=com", AdUtility.GetContext("OU=Users,DC=corp,DC=example,DC=com").Container);
         }
 
