@@ -55,11 +55,11 @@ namespace RENNORIX.Framework
 
 				foreach (Principal item in base.GetGroups())
 				{
-					AdGroup user = AdGroup.FindByIdentity(this.Context, item.DistinguishedName);
+					AdGroup group = AdGroup.FindByIdentity(this.Context, item.DistinguishedName);
 
-					if (user != null)
+					if (group != null)
 					{
-						returnvalue.Add(user);
+						returnvalue.Add(group);
 					}
 				}
 
@@ -252,13 +252,13 @@ namespace RENNORIX.Framework
 		{
 			List<AdGroup> returnValue = new List<AdGroup>();
 
-			AdGroup user = new AdGroup(AdUtility.GetContext());
+			AdGroup group = new AdGroup(AdUtility.GetContext());
 			// The wildcard name makes the filter match every named group.
-			user.Name = "*";
+			group.Name = "*";
 			PrincipalSearcher search = new PrincipalSearcher();
 			// A nonzero page size makes the search paged, so results are not cut off at the
 			// server's per-query limit.
-			search.QueryFilter = user;
+			search.QueryFilter = group;
 			((DirectorySearcher)search.GetUnderlyingSearcher()).PageSize = int.MaxValue;
 
 			PrincipalSearchResult<Principal> result = search.FindAll();
