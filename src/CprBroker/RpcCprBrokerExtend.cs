@@ -19,9 +19,7 @@ namespace RENNORIX.Framework.CprBroker
             // entry, so an empty list throws instead of returning a value.
             Part.RegistreringType1 registrering = (Part.RegistreringType1)partOutput.LaesResultat.Item;
 
-            Part.PersonNameStructureType name = registrering.AttributListe.Egenskab[0].NavnStruktur.PersonNameStructure;
-
-            return name;
+            return registrering.AttributListe.Egenskab[0].NavnStruktur.PersonNameStructure;
         }
 
         /// <summary>
@@ -38,8 +36,7 @@ namespace RENNORIX.Framework.CprBroker
             // The middle name is trimmed in with the given name first, so a missing middle name
             // leaves no double space. Example: given "Anna", middle null, surname "Berg" gives
             // "Anna" and then "Anna Berg". A null part concatenates as an empty string.
-            string val = ((name.PersonGivenName + " " + name.PersonMiddleName).Trim() + " " + name.PersonSurnameName).Trim();
-            return val;
+            return ((name.PersonGivenName + " " + name.PersonMiddleName).Trim() + " " + name.PersonSurnameName).Trim();
         }
 
         /// <summary>
@@ -92,8 +89,7 @@ namespace RENNORIX.Framework.CprBroker
 
             // This is the name as used for addressing, read as a separate field from the
             // structured name parts above.
-            string name = registrering.AttributListe.Egenskab[0].NavnStruktur.PersonNameForAddressingName;
-            return name;
+            return registrering.AttributListe.Egenskab[0].NavnStruktur.PersonNameForAddressingName;
         }
 
         /// <summary>
@@ -105,8 +101,7 @@ namespace RENNORIX.Framework.CprBroker
         {
             Part.RegistreringType1 registrering = (Part.RegistreringType1)partOutput.LaesResultat.Item;
 
-            string name = registrering.AttributListe.Egenskab[0].FoedselsregistreringMyndighedNavn;
-            return name;
+            return registrering.AttributListe.Egenskab[0].FoedselsregistreringMyndighedNavn;
         }
 
         /// <summary>
@@ -118,8 +113,7 @@ namespace RENNORIX.Framework.CprBroker
         {
             Part.RegistreringType1 registrering = (Part.RegistreringType1)partOutput.LaesResultat.Item;
 
-            string name = registrering.AttributListe.Egenskab[0].FoedestedNavn;
-            return name;
+            return registrering.AttributListe.Egenskab[0].FoedestedNavn;
         }
 
         /// <summary>
@@ -133,8 +127,7 @@ namespace RENNORIX.Framework.CprBroker
 
             // The value is a DateTime struct, so it can never be null, and the value is returned
             // as stored.
-            DateTime name = registrering.AttributListe.Egenskab[0].BirthDate;
-            return name;
+            return registrering.AttributListe.Egenskab[0].BirthDate;
         }
 
         /// <summary>
