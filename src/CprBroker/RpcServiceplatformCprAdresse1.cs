@@ -38,7 +38,7 @@ namespace RENNORIX.Framework.CprBroker
                 {
                     // Example: "010203-1234" becomes "0102031234". Only a hyphen at index 6 is
                     // removed. Other separators stay and fail the length check.
-                    cpr = (cpr.Substring(0, 6) + cpr.Substring((7)));
+                    cpr = cpr.Substring(0, 6) + cpr.Substring(7);
                 }
 
                 //Doing some checks on the CPR number
