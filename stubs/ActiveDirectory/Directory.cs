@@ -88,7 +88,7 @@ namespace System.DirectoryServices.ActiveDirectory
         /// <summary>The stand-in's current domain is the first one the directory file lists.</summary>
         public static Domain GetCurrentDomain()
         {
-            return new Domain(DirectoryFile.Load().Root.Elements("domain").First().Value);
+            return Forest.GetCurrentForest().Domains.Cast<Domain>().First();
         }
     }
 

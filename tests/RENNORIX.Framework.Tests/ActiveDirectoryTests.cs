@@ -8,7 +8,8 @@ namespace RENNORIX.Framework.Tests
 {
     /// <summary>
     /// Runs on a copy of the stand-in's sample directory: alice is the current user, dora's
-    /// account expires in 10 days, corp is the current domain, and the groups nest Staff > Team > Leads > Staff.
+    /// account expires in 10 days, corp is the current domain, and the groups nest
+    /// Staff > Team > Leads > Staff.
     /// </summary>
     public class ActiveDirectoryTests
     {
